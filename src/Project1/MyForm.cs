@@ -10,6 +10,8 @@ using System.IO;
 using System.CodeDom.Compiler;
 using System.DirectoryServices;
 using System.Text.RegularExpressions;
+using System.Globalization;
+using Steam;
 
 namespace Project1
 {
@@ -30,6 +32,11 @@ namespace Project1
         public ulong editId;
 
         public int previousDescriptionIndex;
+
+        /// <summary>
+        /// The designer's values of every tab, as config.ini keys: what a new mod starts with
+        /// </summary>
+        private Dictionary<string, string> designerValues;
 
         #region Component designer code
 
@@ -2372,8 +2379,19 @@ namespace Project1
 
         #endregion
 
+        /// <summary>
+        /// Shows the launch window; the configuration panel docked over it stays hidden until a mod is opened
+        /// </summary>
+        public MyForm()
+        {
+            InitializeComponent();
+            panel_configuration.Visible = false;
+            designerValues = configValues();
+        }
+
         private void MyForm_Load(object sender, EventArgs e)
         {
+            checkLaunchSuccess();
         }
         
         private void button_retry_Click(object sender, EventArgs e)
@@ -2391,7 +2409,121 @@ namespace Project1
             // нажатии кнопки редактирования мода или создания нового
             // показываем окно конфигурации
             panel_launch_window.Visible = false;
+            panel_configuration.Visible = true;
         }
+
+        #region Launch window
+
+        /// <summary>
+        /// Function that checks that Steam is running, then fills the mod list
+        /// </summary>
+        public void checkLaunchSuccess()
+        {
+            toolStripStatusLabel1.Text = "Please wait";
+            if (!SteamWorkshop.Start())
+            {
+                launchFailed(MessageBox.Show("Steam is not running. Please start Steam and retry.", "Error", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error));
+                return;
+            }
+
+            rootFolder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BlazingBeaks", "mods");
+            Directory.CreateDirectory(rootFolder);
+            fillModList();
+            button_create_new_mod.Visible = true;
+            button_quit.Visible = true;
+            toolStripStatusLabel1.Text = "Ready";
+        }
+
+        /// <summary>
+        /// Function that answers the "Steam is not running" message: Retry checks again, Cancel closes the editor
+        /// </summary>
+        private void launchFailed(DialogResult answer)
+        {
+            if (answer == DialogResult.Retry)
+            {
+                checkLaunchSuccess();
+            }
+            else
+            {
+                Close();
+            }
+        }
+
+        /// <summary>
+        /// Function that lists each mod folder under the mods root, and each of the player's Workshop items that no folder claims
+        /// </summary>
+        private void fillModList()
+        {
+            Dictionary<ulong, string> published = SteamWorkshop.PublishedItems();
+            foreach (string folder in Directory.GetDirectories(rootFolder))
+            {
+                string ini = System.IO.Path.Combine(folder, "config.ini");
+                bool hasIni = File.Exists(ini);
+                ulong id = hasIni ? ulong.Parse(readIni(ini)["Steam.id"]) : 0;
+                bool onSteam = published.Remove(id);
+                listView_mods.Items.Add(new ListViewItem(new[] { System.IO.Path.GetFileName(folder), onSteam ? "Yes" : "No", "Yes", hasIni ? "" : "config.ini not found" }) { Tag = Tuple.Create(folder, onSteam ? id : 0) });
+            }
+
+            foreach (KeyValuePair<ulong, string> item in published)
+            {
+                listView_mods.Items.Add(new ListViewItem(new[] { item.Value, "Yes", "No", "No local copy" }) { Tag = Tuple.Create((string)null, item.Key) });
+            }
+
+            listView_mods_SelectedIndexChanged(this, EventArgs.Empty);
+        }
+
+        private void listView_mods_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            button_delete_mod.Enabled = listView_mods.SelectedItems.Count > 0;
+            button_edit_mod1.Enabled = listView_mods.SelectedItems.Count > 0 && listView_mods.SelectedItems[0].SubItems[3].Text.Length <= 0;
+        }
+
+        private void button_create_new_mod_Click(object sender, EventArgs e)
+        {
+            modEdit = false;
+            modName = "";
+            modFolderCreated = false;
+            loadConfiguration(designerValues);
+            button_edit_mod_Click(sender, e);
+        }
+
+        private void button_edit_mod1_Click(object sender, EventArgs e)
+        {
+            modEdit = true;
+            Path = ((Tuple<string, ulong>)listView_mods.SelectedItems[0].Tag).Item1;
+            modName = System.IO.Path.GetFileName(Path);
+            tempModName = modName;
+            modFolderCreated = true;
+            loadConfiguration(readIni(System.IO.Path.Combine(Path, "config.ini")));
+            button_edit_mod_Click(sender, e);
+        }
+
+        private void button_delete_mod_Click(object sender, EventArgs e)
+        {
+            // ask question about deleting the mod
+            if (DialogResult.Yes == MessageBox.Show("Delete mod \"" + listView_mods.SelectedItems[0].Text + "\"?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) { deleteMod((Tuple<string, ulong>)listView_mods.SelectedItems[0].Tag); }
+        }
+
+        /// <summary>
+        /// Function that removes a mod's local folder and its Workshop item, then refreshes the list
+        /// </summary>
+        private void deleteMod(Tuple<string, ulong> mod)
+        {
+            if (mod.Item1 != null)
+            {
+                Directory.Delete(mod.Item1, true);
+            }
+
+            if (mod.Item2 != 0)
+            {
+                SteamWorkshop.Delete(mod.Item2);
+            }
+
+            listView_mods.Items.Clear();
+            checkLaunchSuccess();
+        }
+
+        #endregion
 
         private void button_browse_Click(object sender, EventArgs e)
         {
@@ -2548,6 +2680,25 @@ namespace Project1
         }
 
         /// <summary>
+        /// Function that determines if there's any error in text fields. Triggers on Character description LostFocus
+        /// </summary>
+        /// <returns>True if there's any errors</returns>
+        public bool hasErrors()
+        {
+            return markIfEmpty(textBox_mod_name) | markIfEmpty(textBox_character_name) | markIfEmpty(textBox_character_description);
+        }
+
+        /// <summary>
+        /// Function that marks an empty text field
+        /// </summary>
+        /// <returns>True if the field is empty</returns>
+        private bool markIfEmpty(TextBox textBox)
+        {
+            errorProvider.SetError(textBox, textBox.Text.Length <= 0 ? "At least 1 symbol required" : "");
+            return textBox.Text.Length <= 0;
+        }
+
+        /// <summary>
         /// Function that clamps decimal within the provided constraints
         /// </summary>
         public decimal clampFloat(decimal x, decimal minimum, decimal maximum)
@@ -2572,6 +2723,34 @@ namespace Project1
             }
         }
 
+        /// <summary>
+        /// Function which activated on MOD name LostFocus: renames the mod, or brings the old name back when the new one is empty or taken
+        /// </summary>
+        private void textBox_mod_name_LostFocus(object sender, EventArgs e)
+        {
+            string name = textBox_mod_name.Text;
+            if (name == tempModName)
+            {
+                return;
+            }
+
+            if (name.Length <= 0 || Directory.Exists(System.IO.Path.Combine(rootFolder, name)))
+            {
+                errorProvider.SetError(textBox_mod_name, name.Length <= 0 ? "At least 1 symbol required" : "A mod with this name already exists");
+                textBox_mod_name.Text = tempModName;
+                return;
+            }
+
+            errorProvider.SetError(textBox_mod_name, "");
+            modName = name;
+            if (modFolderCreated)
+            {
+                string newPath = System.IO.Path.Combine(rootFolder, name);
+                Directory.Move(Path, newPath);
+                Path = newPath;
+            }
+        }
+
         private void button_back_Click(object sender, EventArgs e)
         {
             // ask question about saving changes
@@ -2586,6 +2765,368 @@ namespace Project1
         private void button_revert_Click(object sender, EventArgs e)
         {
         }
+
+        private void button_save_locally_Click(object sender, EventArgs e)
+        {
+            if (!hasErrorsExport() && saveIni())
+            {
+                toolStripStatusLabel1.Text = "Mod saved to " + Path;
+            }
+        }
+
+        private void button_save_changes_Click(object sender, EventArgs e)
+        {
+            if (hasErrorsExport() || !saveIni())
+            {
+                return;
+            }
+
+            try
+            {
+                editId = SteamWorkshop.Publish(editId, Path, textBox_steam_name.Text, textBox_steam_description.Text, System.IO.Path.Combine(Path, fileNameOf(textBox_image_preview)), comboBox1.Text, textBox_patch.Text);
+                saveIni();
+                toolStripStatusLabel1.Text = "Uploaded to Steam Workshop as item " + editId;
+            }
+            catch (Exception exception)
+            {
+                toolStripStatusLabel1.Text = "Upload to Steam failed: " + exception.Message;
+            }
+        }
+
+        #region config.ini
+
+        /// <summary>
+        /// Function that collects every value of every tab under its config.ini section and key
+        /// </summary>
+        private Dictionary<string, string> configValues()
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>
+            {
+                { "Mod.name", modName },
+                { "Character.name", textBox_character_name.Text },
+                { "Character.ability", comboBox_abilities.Text },
+                { "Character.weapon", comboBox_weapons.Text },
+                { "Character.max_hp", numeric_max_hp.Value.ToString(CultureInfo.InvariantCulture) },
+                { "Character.hp", numeric_hp.Value.ToString(CultureInfo.InvariantCulture) },
+                { "Steam.id", editId.ToString() },
+                { "Steam.title", textBox_steam_name.Text },
+                { "Steam.description", textBox_steam_description.Text },
+                { "Steam.visibility", comboBox1.Text },
+                { "Steam.change_notes", textBox_patch.Text },
+                { "Other.author", textBox_author.Text },
+                { "Other.notes", textBox_description_optional.Text }
+            };
+            string[] descriptions = { description1, description2, description3, description4, description5 };
+            for (int i = 0; i < comboBox_descriptions.Items.Count; i++)
+            {
+                values.Add("Character.description" + (i + 1), descriptions[i]);
+            }
+
+            foreach (NumericUpDown multiplier in groupBox1.Controls.OfType<NumericUpDown>())
+            {
+                values.Add("Multipliers." + multiplier.Name.Replace("numeric_", ""), multiplier.Value.ToString(CultureInfo.InvariantCulture));
+            }
+
+            return values;
+        }
+
+        /// <summary>
+        /// Function that writes every value of every tab to the mod's config.ini, one line each
+        /// </summary>
+        /// <returns>False when a new mod has no valid name yet</returns>
+        public bool saveIni()
+        {
+            if (!createModFolder())
+            {
+                return false;
+            }
+
+            List<string> lines = new List<string>();
+            foreach (IGrouping<string, KeyValuePair<string, string>> section in configValues().GroupBy(value => value.Key.Split('.')[0]))
+            {
+                lines.Add("[" + section.Key + "]");
+                lines.AddRange(section.Select(value => value.Key.Split('.')[1] + "=" + value.Value.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n")));
+            }
+
+            File.WriteAllLines(System.IO.Path.Combine(Path, "config.ini"), lines);
+            return true;
+        }
+
+        /// <summary>
+        /// Function that reads a config.ini over the designer's values
+        /// </summary>
+        private Dictionary<string, string> readIni(string file)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>(designerValues);
+            string section = "";
+            foreach (string line in File.ReadAllLines(file))
+            {
+                if (line.StartsWith("["))
+                {
+                    section = line.Trim('[', ']');
+                }
+                else if (line.Contains("="))
+                {
+                    values[section + "." + line.Substring(0, line.IndexOf('='))] = Regex.Replace(line.Substring(line.IndexOf('=') + 1), @"\\(.)", m => m.Groups[1].Value == "r" ? "\r" : m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value);
+                }
+            }
+
+            return values;
+        }
+
+        /// <summary>
+        /// Function that fills every tab from config.ini values
+        /// </summary>
+        private void loadConfiguration(Dictionary<string, string> values)
+        {
+            string value(string key)
+            {
+                values.TryGetValue(key, out string text);
+                return text ?? "";
+            }
+
+            errorProvider.Clear();
+            textBox_mod_name.Text = modName;
+            textBox_character_name.Text = value("Character.name");
+            comboBox_descriptions.Items.Clear();
+            description1 = value("Character.description1");
+            description2 = value("Character.description2");
+            description3 = value("Character.description3");
+            description4 = value("Character.description4");
+            description5 = value("Character.description5");
+            int descriptions = Enumerable.Range(1, 5).Count(i => values.ContainsKey("Character.description" + i));
+            textBox_character_description.Text = description1;
+            previousDescriptionIndex = 0;
+            comboBox_descriptions.Items.AddRange(Enumerable.Range(1, descriptions).Select(i => (object)("Description" + i)).ToArray());
+            comboBox_descriptions.SelectedIndex = 0;
+            button_add_description.Enabled = descriptions < 5;
+            button_remove_description.Enabled = descriptions > 1;
+            comboBox_abilities.SelectedIndex = Math.Max(0, comboBox_abilities.Items.IndexOf(value("Character.ability")));
+            comboBox_weapons.SelectedIndex = Math.Max(0, comboBox_weapons.Items.IndexOf(value("Character.weapon")));
+            numeric_max_hp.Value = clampInt(int.Parse(value("Character.max_hp")), (int)numeric_max_hp.Minimum, (int)numeric_max_hp.Maximum);
+            numeric_hp.Value = clampInt(int.Parse(value("Character.hp")), (int)numeric_hp.Minimum, (int)numeric_max_hp.Value);
+            foreach (NumericUpDown multiplier in groupBox1.Controls.OfType<NumericUpDown>())
+            {
+                multiplier.Value = clampFloat(decimal.Parse(value("Multipliers." + multiplier.Name.Replace("numeric_", "")), CultureInfo.InvariantCulture), multiplier.Minimum, multiplier.Maximum);
+            }
+
+            editId = ulong.Parse(value("Steam.id"));
+            textBox_steam_name.Text = value("Steam.title");
+            textBox_steam_description.Text = value("Steam.description");
+            comboBox1.SelectedIndex = Math.Max(0, comboBox1.Items.IndexOf(value("Steam.visibility")));
+            textBox_patch.Text = value("Steam.change_notes");
+            textBox_author.Text = value("Other.author");
+            textBox_description_optional.Text = value("Other.notes");
+            showFiles();
+        }
+
+        /// <summary>
+        /// Function that makes the mod's folder when missing
+        /// </summary>
+        /// <returns>False (and the mod name marked) when a new mod has no valid name yet</returns>
+        private bool createModFolder()
+        {
+            if (!modFolderCreated)
+            {
+                if (string.IsNullOrEmpty(modName))
+                {
+                    errorProvider.SetError(textBox_mod_name, "Please enter a valid mod name first");
+                    return false;
+                }
+
+                Path = System.IO.Path.Combine(rootFolder, modName);
+                Directory.CreateDirectory(Path);
+                modFolderCreated = true;
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region Import sprites, sounds and preview image
+
+        /// <summary>
+        /// Function that copies a file chosen in a dialog into the mod folder
+        /// </summary>
+        private void importFile(OpenFileDialog dialog, TextBox textBox)
+        {
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                copyFile(dialog.FileName, textBox);
+            }
+        }
+
+        /// <summary>
+        /// Function that copies a file into the mod folder under its box's file name, and shows the name in the box
+        /// </summary>
+        private void copyFile(string file, TextBox textBox)
+        {
+            if (createModFolder())
+            {
+                File.Copy(file, System.IO.Path.Combine(Path, fileNameOf(textBox)), true);
+                textBox.Text = fileNameOf(textBox);
+            }
+        }
+
+        /// <summary>
+        /// Function that gives the fixed file name of a sprite, sound or preview image from its box's name (textBox_image_walk_skull: walk_skull.png)
+        /// </summary>
+        private string fileNameOf(TextBox textBox)
+        {
+            return Regex.Replace(textBox.Name, "^textBox_(image_|sound_)?", "") + (textBox.Parent == Sounds ? ".ogg" : ".png");
+        }
+
+        /// <summary>
+        /// Function that shows in each sprite, sound and preview box the file present in the mod folder
+        /// </summary>
+        private void showFiles()
+        {
+            foreach (TextBox textBox in Sprites.Controls.OfType<TextBox>().Concat(Sounds.Controls.OfType<TextBox>()).Concat(new[] { textBox_image_preview }))
+            {
+                textBox.Text = modFolderCreated && File.Exists(System.IO.Path.Combine(Path, fileNameOf(textBox))) ? fileNameOf(textBox) : "";
+            }
+        }
+
+        /// <summary>
+        /// Function that checks the preview image rule: square and at least 512x512
+        /// </summary>
+        public bool isPreviewImageValid(string file)
+        {
+            using (Image image = Image.FromFile(file))
+            {
+                return image.Width == image.Height && image.Width >= 512;
+            }
+        }
+
+        private void button_image_preview_Click(object sender, EventArgs e)
+        {
+            if (selectPreviewImage.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            if (isPreviewImageValid(selectPreviewImage.FileName))
+            {
+                copyFile(selectPreviewImage.FileName, textBox_image_preview);
+            }
+            else
+            {
+                MessageBox.Show("Image must be square and at least of 512x512 size.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void button_image_dead_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_dead);
+        }
+
+        private void button_image_hit_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_hit);
+        }
+
+        private void button_image_idle_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_idle);
+        }
+
+        private void button_image_idle_skull_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_idle_skull);
+        }
+
+        private void button_image_jump_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_jump);
+        }
+
+        private void button_image_jump_ingame_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_jump_ingame);
+        }
+
+        private void button12_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_menu);
+        }
+
+        private void button_image_slide_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_slide);
+        }
+
+        private void button_image_slide_skull_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_slide_skull);
+        }
+
+        private void button_image_tournament_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_tournament);
+        }
+
+        private void button_image_walk_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_walk);
+        }
+
+        private void button_image_walk_skull_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_walk_skull);
+        }
+
+        private void button_image_frozen_Click(object sender, EventArgs e)
+        {
+            importFile(import_image, textBox_image_frozen);
+        }
+
+        private void button25_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_die);
+        }
+
+        private void button_import_enter_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_enter_through);
+        }
+
+        private void button_import_hit1_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_hit1);
+        }
+
+        private void button_import_hit2_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_hit2);
+        }
+
+        private void button_import_hit3_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_hit3);
+        }
+
+        private void button_jump_out_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_jumps_out);
+        }
+
+        private void button_land_to_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_lands_to);
+        }
+
+        private void button_menu_ready_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_menu_ready);
+        }
+
+        private void button_menu_switch_Click(object sender, EventArgs e)
+        {
+            importFile(import_sound, textBox_sound_menu_switch);
+        }
+
+        #endregion
 
         #region Add/remove description
         
