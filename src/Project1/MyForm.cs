@@ -2454,6 +2454,7 @@ namespace Project1
         /// </summary>
         private void fillModList()
         {
+            listView_mods.Items.Clear();
             Dictionary<ulong, string> published = SteamWorkshop.PublishedItems();
             foreach (string folder in Directory.GetDirectories(rootFolder))
             {
@@ -2519,7 +2520,6 @@ namespace Project1
                 SteamWorkshop.Delete(mod.Item2);
             }
 
-            listView_mods.Items.Clear();
             checkLaunchSuccess();
         }
 

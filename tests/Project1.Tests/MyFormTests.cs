@@ -92,7 +92,6 @@ namespace Project1.Tests
 
         private void Refresh()
         {
-            List.Items.Clear();
             Call("checkLaunchSuccess");
         }
 
