@@ -2754,7 +2754,7 @@ namespace Project1
         private void button_back_Click(object sender, EventArgs e)
         {
             // ask question about saving changes
-            if (DialogResult.Yes == MessageBox.Show("Save changes?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) { saveIni(); }
+            if (DialogResult.Yes == MessageBox.Show("Save changes?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Question) && !saveIni()) { return; }
 
             panel_configuration.Visible = false;
             panel_launch_window.Visible = true;

@@ -79,6 +79,21 @@ namespace Project1.Tests
             Type("textBox_character_description", "Brave", null, "textBox_character_description_LostFocus");
         }
 
+        /// <summary>Answers the next message box with a button, as the player does.</summary>
+        private void Answer(DialogResult answer)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => open != form).ToList())
+                {
+                    timer.Stop();
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+        }
+
         private ListViewItem Item(string modName) => List.Items.Cast<ListViewItem>().Single(item => item.Text == modName);
 
         private string[] Row(string modName) => Item(modName).SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text).ToArray();
@@ -317,6 +332,27 @@ namespace Project1.Tests
             Click("button_save_locally_Click");
             Assert.True(File.Exists(Path.Combine(Mods, "exported", "config.ini")));
             Assert.Contains(Path.Combine(Mods, "exported"), Status);
+        }
+
+        [Fact]
+        public void Back_SavesAndShowsTheList_StaysOpenWhileANewModHasNoName()
+        {
+            form.Show();
+            Click("button_create_new_mod_Click");
+            Type("textBox_character_name", "Chick");
+
+            Answer(DialogResult.Yes);
+            Click("button_back_Click");
+            Assert.True(Get<Panel>("panel_configuration").Visible);
+            Assert.Equal("Chick", Get<TextBox>("textBox_character_name").Text);
+            Assert.NotEqual("", Error("textBox_mod_name"));
+
+            Type("textBox_mod_name", "named", "textBox_mod_name_GotFocus", "textBox_mod_name_LostFocus");
+            Answer(DialogResult.Yes);
+            Click("button_back_Click");
+            Assert.False(Get<Panel>("panel_configuration").Visible);
+            Assert.True(File.Exists(Path.Combine(Mods, "named", "config.ini")));
+            Assert.Equal("No", Row("named")[1]);
         }
 
         [Fact]
