@@ -2550,14 +2550,12 @@ namespace Project1
         /// </summary>
         private void numericUpDown2_ValueChanged(object sender, EventArgs e)
         {
-            decimal maxHp = numeric_max_hp.Value;
-            numeric_hp.Maximum = maxHp;
+            numeric_hp.Maximum = numeric_max_hp.Value;
         }
 
         private void numeric_hp_ValueChanged(object sender, EventArgs e)
         {
-            decimal maxHp = numeric_max_hp.Value;
-            numeric_hp.Maximum = maxHp;
+            numeric_hp.Maximum = numeric_max_hp.Value;
         }
 
         #region Functions
@@ -2715,9 +2713,8 @@ namespace Project1
 
         private void textBox_mod_name_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char keyChar = e.KeyChar;
             Regex regex = new Regex("^[a-zA-Z0-9_\b]+$");
-            if (false == regex.IsMatch(keyChar.ToString()))
+            if (false == regex.IsMatch(e.KeyChar.ToString()))
             {
                 e.Handled = true;
             }
@@ -2897,7 +2894,7 @@ namespace Project1
             int descriptions = Enumerable.Range(1, 5).Count(i => values.ContainsKey("Character.description" + i));
             textBox_character_description.Text = description1;
             previousDescriptionIndex = 0;
-            comboBox_descriptions.Items.AddRange(Enumerable.Range(1, descriptions).Select(i => (object)("Description" + i)).ToArray());
+            comboBox_descriptions.Items.AddRange(Enumerable.Range(1, descriptions).Select(i => "Description" + i).ToArray());
             comboBox_descriptions.SelectedIndex = 0;
             button_add_description.Enabled = descriptions < 5;
             button_remove_description.Enabled = descriptions > 1;
